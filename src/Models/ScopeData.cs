@@ -19,6 +19,6 @@ namespace WelraNia.Models
         /// Starts empty rather than null, so code reading the samples before a capture gets a zero
         /// length instead of an exception.
         /// </summary>
-        public byte[] data { get; set; } = new byte[0]; // Initialize with an empty array
+        public byte[] data { get; set; } = new byte[0];
     }
 }
